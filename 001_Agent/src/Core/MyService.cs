@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+
+
+namespace Agent.Core
+{
+    [ServiceContract(Namespace = "http://Microsoft.ServiceModel.Samples")]
+    public interface IQueuePool
+    {
+        [OperationContract]
+        void Send(string queue, string message, Priority priority);
+        [OperationContract]
+        string Receive(string queue);
+        [OperationContract]
+        bool IsEmpty(string queue);
+    }
+
+    public class QueuePool : IQueuePool
+    {
+        private static Dictionary<string, QueuePriority> _pool = null;
+        private static License _license = null;
+        private static bool Active = true;
+
+        public QueuePool()
+        {
+            if (_license == null)
+            {
+                _license = new License();
+            }
+
+            Active = _license.GetDateTime(Properties.Settings.Default.LicenseeName, Properties.Settings.Default.LicenseKey) > DateTime.Now;
+
+            if (!Active)
+            {
+                Helper.Logger.Information("The license has expired.");
+            }
+
+            if (_pool == null)
+            {
+                _pool = new Dictionary<string, QueuePriority>();
+            }
+        }
+
+
+        public void Send(string queue, string message, Priority priority)
+        {
+            if (!Active)
+            {
+                return;
+            }
+
+            if (!_pool.ContainsKey(queue))
+            {
+                if (_license.GetQueue(Properties.Settings.Default.LicenseeName, Properties.Settings.Default.LicenseKey) < _pool.Keys.Count)
+                {
+                    Helper.Logger.Information("Exceeded the number of queues.");
+                    return;
+                }
+
+                _pool.Add(queue, new QueuePriority(queue));
+            }
+
+            Helper.Logger.Debug(string.Format("Write to queue '{0}' message '{1}'",queue,message));
+
+            _pool[queue].Send(message, priority);
+        }
+
+        public string Receive(string queue)
+        {
+            if (!Active)
+            {
+                return string.Empty;
+            }
+
+            var str = string.Empty;
+
+            if (_pool.ContainsKey(queue))
+            {
+                str = _pool[queue].Receive();
+
+                Helper.Logger.Debug(string.Format("Read from queue '{0}' message '{1}'", queue, str));
+            }
+
+            return str;
+        }
+
+        public bool IsEmpty(string queue)
+        {
+            if (!Active)
+            {
+                return true;
+            }
+
+            var bl = true;
+
+            if (_pool.ContainsKey(queue))
+            {
+                bl = _pool[queue].IsEmpty;
+            }
+
+            return bl;
+        }
+    }
+}

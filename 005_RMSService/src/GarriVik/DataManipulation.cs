@@ -1,0 +1,149 @@
+using System;
+using System.Reflection;
+
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Runtime.InteropServices;
+
+using RMS_Service.DAL;
+using System.Data.Linq;
+
+namespace GarriVik
+{
+    /// <summary>
+    /// Generic COM-facing wrapper over one LINQ to SQL table; rows are addressed by position in a
+    /// snapshot taken at construction, and values travel as strings in a Property bag.
+    /// </summary>
+    public class Entity<T> : IEntity where T : class, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, new()
+    {
+        protected RMS _rms;
+        protected Table<T> _entity;
+        protected List<T> _entityArray;
+        public Entity(RMS rms, Table<T> entity)
+        {
+            _rms = rms;
+            _entity = entity;
+            // Snapshot of the table at construction; indexes used by Get, Modify and Delete refer
+            // to this list, so rows inserted later are not reachable by index until a new wrapper
+            // is built.
+            _entityArray = entity.ToList();
+        }
+
+        public int Count
+        {
+            get
+            {
+                // Queries the database each time, so it can differ from the snapshot size after
+                // inserts by other callers; an index below Count may still be out of range for the
+                // snapshot.
+                return _entity.Count();
+            }
+        }
+        /// <summary>
+        /// Returns every public property of row i as a name and string pair; a null value becomes
+        /// an empty string through Convert.ToString.
+        /// </summary>
+        public Property Get(int i)
+        {
+            Property property = new Property();
+            PropertyInfo[] info;
+                T item = _entityArray[i];
+                info = item.GetType().GetProperties();
+                foreach (PropertyInfo p in info)
+                {
+                    property.Add(p.Name, Convert.ToString(p.GetValue(_entityArray[i], null)));
+                }
+            return property;
+        }
+        /// <summary>
+        /// Sets only the keys that match a property name on T; unknown keys are ignored, and a
+        /// value that fails conversion leaves that property unchanged without reporting it.
+        /// </summary>
+        public void Modify(int i, Property p)
+        {
+            for(int j = 0 ; j < p.Length ; ++j)
+            {
+                PropertyInfo info;
+                    T item = _entityArray[i];
+                    info = item.GetType().GetProperty(p.Key(j));
+                if (info != null)
+                {
+                    try
+                    {
+                        // Convert.ChangeType cannot target Nullable or Binary property types, so
+                        // such columns fail here and are skipped by the catch below.
+                        info.SetValue(_entityArray[i], Convert.ChangeType(p.Value(j), info.PropertyType), null);
+                    }
+                    catch
+                    {
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Builds a new T from the bag with the same matching and conversion rules as Modify;
+        /// nothing reaches the database until the context submits changes.
+        /// </summary>
+        public void Insert (Property p)
+        {
+            T x = new T();
+            for(int j = 0 ; j < p.Length ; ++j)
+            {
+                PropertyInfo info = x.GetType().GetProperty(p.Key(j));
+                if (info != null)
+                {
+                    try
+                    {
+                        info.SetValue(x, Convert.ChangeType(p.Value(j), info.PropertyType), null);
+                    }
+                    catch
+                    {
+                    }
+                }
+            }
+            _entity.InsertOnSubmit(x);
+        }
+        /// <summary>
+        /// Only marks the snapshot row for deletion; the list keeps the row, so later indexes do
+        /// not shift until a new wrapper is built.
+        /// </summary>
+        public void Delete(int i)
+        {
+            _entity.DeleteOnSubmit(_entityArray[i]);
+        }
+    }
+
+    [Guid("499E6534-292F-4ff8-A728-E59C4BE7BA3A")]
+    [ProgId("DBItemClass")]
+    [ComSourceInterfaces(typeof(IEntity))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComVisible(true)]
+    public class DBItemClass : Entity<ItemClass>
+    {
+        public DBItemClass(RMS rms, Table<ItemClass> e) : base(rms, e) {}
+    }
+
+    [Guid("7BB31041-9C2D-47a8-8F57-5D02E65E6E89")]
+    [ProgId("DBCategory")]
+    [ComSourceInterfaces(typeof(IEntity))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComVisible(true)]
+    public class DBCategory : Entity<Category>
+    {
+        public DBCategory(RMS rms, Table<Category> e) : base(rms, e) {}
+    }
+
+    [Guid("63973E59-AFFE-43d1-A0BC-B8927AE747ED")]
+    [ProgId("DBMatrixAttribute")]
+    [ComSourceInterfaces(typeof(IEntity))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComVisible(true)]
+    public class DBMatrixAttribute : Entity<MatrixAttributeDisplayOrder>
+    {
+        public DBMatrixAttribute(RMS rms, Table<MatrixAttributeDisplayOrder> e)
+            : base(rms, e)
+        {
+        }
+    }
+}
