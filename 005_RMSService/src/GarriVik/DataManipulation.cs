@@ -114,16 +114,6 @@ namespace GarriVik
         }
     }
 
-    [Guid("499E6534-292F-4ff8-A728-E59C4BE7BA3A")]
-    [ProgId("DBItemClass")]
-    [ComSourceInterfaces(typeof(IEntity))]
-    [ClassInterface(ClassInterfaceType.None)]
-    [ComVisible(true)]
-    public class DBItemClass : Entity<ItemClass>
-    {
-        public DBItemClass(RMS rms, Table<ItemClass> e) : base(rms, e) {}
-    }
-
     [Guid("7BB31041-9C2D-47a8-8F57-5D02E65E6E89")]
     [ProgId("DBCategory")]
     [ComSourceInterfaces(typeof(IEntity))]
@@ -132,18 +122,5 @@ namespace GarriVik
     public class DBCategory : Entity<Category>
     {
         public DBCategory(RMS rms, Table<Category> e) : base(rms, e) {}
-    }
-
-    [Guid("63973E59-AFFE-43d1-A0BC-B8927AE747ED")]
-    [ProgId("DBMatrixAttribute")]
-    [ComSourceInterfaces(typeof(IEntity))]
-    [ClassInterface(ClassInterfaceType.None)]
-    [ComVisible(true)]
-    public class DBMatrixAttribute : Entity<MatrixAttributeDisplayOrder>
-    {
-        public DBMatrixAttribute(RMS rms, Table<MatrixAttributeDisplayOrder> e)
-            : base(rms, e)
-        {
-        }
     }
 }

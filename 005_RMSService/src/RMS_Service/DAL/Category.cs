@@ -1,0 +1,78 @@
+namespace RMS_Service.DAL
+{
+    using System.Data.Linq;
+    using System.Data.Linq.Mapping;
+    using System.ComponentModel;
+    using System;
+
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Category")]
+    public class Category : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+        
+        private int _ID;
+        
+        private int _HQID;
+
+        public Category()
+        {
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+        public int ID
+        {
+            get
+            {
+                return this._ID;
+            }
+            set
+            {
+                if ((this._ID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._ID = value;
+                    this.SendPropertyChanged("ID");
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HQID", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+        public int HQID
+        {
+            get
+            {
+                return this._HQID;
+            }
+            set
+            {
+                if ((this._HQID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._HQID = value;
+                    this.SendPropertyChanged("HQID");
+                }
+            }
+        }
+        
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
