@@ -136,6 +136,5 @@ namespace System.Data.SqlServerCe
         public override bool Read() { return _inner.Read(); }
         public override void Close() { _inner.Close(); }
         public override DataTable GetSchemaTable() { return _inner.GetSchemaTable(); }
-        protected override void Dispose(bool disposing) { if (disposing) _inner.Dispose(); base.Dispose(disposing); }
     }
 }
