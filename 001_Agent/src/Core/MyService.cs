@@ -20,6 +20,7 @@ namespace Agent.Core
     public class QueuePool : IQueuePool
     {
         private static Dictionary<string, QueuePriority> _pool = null;
+        private static readonly object _poolLock = new object();
         private static License _license = null;
         private static bool Active = true;
 
@@ -37,9 +38,12 @@ namespace Agent.Core
                 Helper.Logger.Information("The license has expired.");
             }
 
-            if (_pool == null)
+            lock (_poolLock)
             {
-                _pool = new Dictionary<string, QueuePriority>();
+                if (_pool == null)
+                {
+                    _pool = new Dictionary<string, QueuePriority>();
+                }
             }
         }
 
@@ -51,20 +55,25 @@ namespace Agent.Core
                 return;
             }
 
-            if (!_pool.ContainsKey(queue))
+            QueuePriority queuePriority;
+            lock (_poolLock)
             {
-                if (_license.GetQueue(Properties.Settings.Default.LicenseeName, Properties.Settings.Default.LicenseKey) < _pool.Keys.Count)
+                if (!_pool.ContainsKey(queue))
                 {
-                    Helper.Logger.Information("Exceeded the number of queues.");
-                    return;
-                }
+                    if (_license.GetQueue(Properties.Settings.Default.LicenseeName, Properties.Settings.Default.LicenseKey) < _pool.Keys.Count)
+                    {
+                        Helper.Logger.Information("Exceeded the number of queues.");
+                        return;
+                    }
 
-                _pool.Add(queue, new QueuePriority(queue));
+                    _pool.Add(queue, new QueuePriority(queue));
+                }
+                queuePriority = _pool[queue];
             }
 
             Helper.Logger.Debug(string.Format("Write to queue '{0}' message '{1}'",queue,message));
 
-            _pool[queue].Send(message, priority);
+            queuePriority.Send(message, priority);
         }
 
         public string Receive(string queue)
@@ -75,10 +84,15 @@ namespace Agent.Core
             }
 
             var str = string.Empty;
-
-            if (_pool.ContainsKey(queue))
+            QueuePriority queuePriority;
+            lock (_poolLock)
             {
-                str = _pool[queue].Receive();
+                _pool.TryGetValue(queue, out queuePriority);
+            }
+
+            if (queuePriority != null)
+            {
+                str = queuePriority.Receive();
 
                 Helper.Logger.Debug(string.Format("Read from queue '{0}' message '{1}'", queue, str));
             }
@@ -94,10 +108,15 @@ namespace Agent.Core
             }
 
             var bl = true;
-
-            if (_pool.ContainsKey(queue))
+            QueuePriority queuePriority;
+            lock (_poolLock)
             {
-                bl = _pool[queue].IsEmpty;
+                _pool.TryGetValue(queue, out queuePriority);
+            }
+
+            if (queuePriority != null)
+            {
+                bl = queuePriority.IsEmpty;
             }
 
             return bl;

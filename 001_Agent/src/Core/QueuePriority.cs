@@ -68,11 +68,14 @@ namespace Agent.Core
             get
             {
                 bool bEmpty = true;
-                foreach (Priority e in Enum.GetValues(typeof(Priority)))
+                lock (this)
                 {
-                    if (_queue[(int)e].Count > 0)
+                    foreach (Priority e in Enum.GetValues(typeof(Priority)))
                     {
-                        bEmpty = false;
+                        if (_queue[(int)e].Count > 0)
+                        {
+                            bEmpty = false;
+                        }
                     }
                 }
 
