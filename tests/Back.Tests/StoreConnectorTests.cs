@@ -7,11 +7,13 @@ namespace Back.Tests
     public class StoreConnectorTests
     {
         [Fact]
-        public void StorePropertyValueByNameOfMissingKeyThrows()
+        public void StorePropertyValueByNameGivesNullValuesAndThrowsOnMissingKey()
         {
             var bag = new GarriVik.Property();
             bag.Add("HQID", "7");
             Assert.Equal("7", bag.ValueByName("HQID"));
+            bag.Add("Notes", null);
+            Assert.Null(bag.ValueByName("Notes"));
             Assert.Throws<KeyNotFoundException>(() => bag.ValueByName("Missing"));
         }
 

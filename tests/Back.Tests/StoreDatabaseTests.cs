@@ -89,24 +89,29 @@ namespace Back.Tests
         }
 
         [Fact]
-        public void ItemColumnsAreConvertedAndBadValuesLeaveThemUnchanged()
+        public void ItemColumnsAreConvertedAndBadValuesThrow()
         {
             var connector = Open();
-            connector.GetItems().Insert(Row<Item>("ItemLookupCode", "LAVA-1", "Price", "12.5", "DateCreated", "2026-03-04 05:06:07", "Taxable", "True", "Quantity", "lots"));
+            Assert.Throws<FormatException>(() => connector.GetItems().Insert(Row<Item>("ItemLookupCode", "LAVA-0", "Quantity", "lots")));
+            connector.GetItems().Insert(Row<Item>("ItemLookupCode", "LAVA-1", "Price", "12.5", "DateCreated", "2026-03-04 05:06:07", "Taxable", "True", "SaleStartDate", "2026-05-06"));
             connector.Submit();
 
-            GarriVik.Property item = Open().GetItems().Get(0);
+            IEntity items = Open().GetItems();
+            Assert.Equal(1, items.Count);
+            GarriVik.Property item = items.Get(0);
             Assert.Equal(12.5m, decimal.Parse(item.ValueByName("Price")));
             Assert.Equal(new DateTime(2026, 3, 4, 5, 6, 7), DateTime.Parse(item.ValueByName("DateCreated")));
             Assert.Equal("True", item.ValueByName("Taxable"));
-            Assert.Equal("0", item.ValueByName("Quantity"));
+            Assert.Equal(new DateTime(2026, 5, 6), DateTime.Parse(item.ValueByName("SaleStartDate")));
 
-            IEntity items = connector.GetItems();
-            items.Modify(0, Bag("Price", "cheap", "Taxable", "False"));
+            items = connector.GetItems();
+            Assert.Throws<FormatException>(() => items.Modify(0, Bag("Price", "cheap")));
+            items.Modify(0, Bag("Taxable", "False", "SaleStartDate", "", "DBTimeStamp", item.ValueByName("DBTimeStamp")));
             connector.Submit();
             item = Open().GetItems().Get(0);
             Assert.Equal(12.5m, decimal.Parse(item.ValueByName("Price")));
             Assert.Equal("False", item.ValueByName("Taxable"));
+            Assert.Equal("", item.ValueByName("SaleStartDate"));
         }
 
         [Fact]

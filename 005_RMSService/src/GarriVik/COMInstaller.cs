@@ -67,17 +67,20 @@ namespace GarriVik
             var regasm = Path.Combine(RuntimeEnvironment.GetRuntimeDirectory(), "regasm.exe"); // get path to registration asm
             if (!File.Exists(regasm) || !File.Exists(dllPath)) throw new InstallException("Registering assembly (" + dllPath + ") failed.");
             //Process external application as new process
-            var p = new Process();
-            p.StartInfo.CreateNoWindow = true;
-            p.StartInfo.UseShellExecute = false;
-            p.StartInfo.FileName = regasm;
-            // Example: "C:\App\Lib.dll" /codebase /tlb. The quotes keep a path containing spaces
-            // as one argument.
-            p.StartInfo.Arguments = string.Format("\"{0}\" {1} /tlb", dllPath, parameters);
-            p.Start();
-            // Waiting makes the caller continue only after regasm finishes, so the .tlb delete in
-            // Uninstall follows unregistration.
-            p.WaitForExit();
+            using (var p = new Process())
+            {
+                p.StartInfo.CreateNoWindow = true;
+                p.StartInfo.UseShellExecute = false;
+                p.StartInfo.FileName = regasm;
+                // Example: "C:\App\Lib.dll" /codebase /tlb. The quotes keep a path containing spaces
+                // as one argument.
+                p.StartInfo.Arguments = string.Format("\"{0}\" {1} /tlb", dllPath, parameters);
+                p.Start();
+                // Waiting makes the caller continue only after regasm finishes, so the .tlb delete in
+                // Uninstall follows unregistration.
+                p.WaitForExit();
+                if (p.ExitCode != 0) throw new InstallException("Registering assembly (" + dllPath + ") failed.");
+            }
         }
         /// <summary>
         /// Clean up any resources being used.

@@ -57,8 +57,9 @@ namespace GarriVik
             return property;
         }
         /// <summary>
-        /// Sets only the keys that match a property name on T; unknown keys are ignored, and a
-        /// value that fails conversion leaves that property unchanged without reporting it.
+        /// Sets only the keys that match a property name on T; unknown keys are ignored, a property
+        /// of a type that a string cannot convert to (Binary) is left unchanged, and a value that
+        /// fails conversion throws.
         /// </summary>
         public void Modify(int i, Property p)
         {
@@ -71,11 +72,11 @@ namespace GarriVik
                 {
                     try
                     {
-                        // Convert.ChangeType cannot target Nullable or Binary property types, so
-                        // such columns fail here and are skipped by the catch below.
-                        info.SetValue(_entityArray[i], Convert.ChangeType(p.Value(j), info.PropertyType), null);
+                        // Convert.ChangeType cannot target Binary property types, so such columns
+                        // fail here and are skipped by the catch below.
+                        info.SetValue(_entityArray[i], ChangeType(p.Value(j), info.PropertyType), null);
                     }
-                    catch
+                    catch (InvalidCastException)
                     {
                     }
                 }
@@ -95,14 +96,24 @@ namespace GarriVik
                 {
                     try
                     {
-                        info.SetValue(x, Convert.ChangeType(p.Value(j), info.PropertyType), null);
+                        info.SetValue(x, ChangeType(p.Value(j), info.PropertyType), null);
                     }
-                    catch
+                    catch (InvalidCastException)
                     {
                     }
                 }
             }
             _entity.InsertOnSubmit(x);
+        }
+        /// <summary>
+        /// A Nullable property takes its underlying type, and an empty string, which Get gives for
+        /// null, becomes null.
+        /// </summary>
+        private static object ChangeType(string value, Type type)
+        {
+            Type underlying = Nullable.GetUnderlyingType(type);
+            if (underlying != null && string.IsNullOrEmpty(value)) return null;
+            return Convert.ChangeType(value, underlying ?? type);
         }
         /// <summary>
         /// Only marks the snapshot row for deletion; the list keeps the row, so later indexes do

@@ -49,7 +49,7 @@ namespace GarriVik
         public string ValueByName(string key)
         {
             // An unknown key throws KeyNotFoundException.
-            return _property[key].ToString();
+            return _property[key];
         }
         public string Value(int i)
         {
