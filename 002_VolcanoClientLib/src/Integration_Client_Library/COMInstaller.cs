@@ -117,18 +117,21 @@ namespace Integration_Client_Library
             if (!File.Exists(regsvcsPath) || !File.Exists(dllPath))
                 throw new InstallException("Registering assembly (" + dllPath + ") failed.");
 
-            Process proc = new Process();
-            proc.StartInfo.CreateNoWindow = true;
-            proc.StartInfo.UseShellExecute = false;
-            proc.StartInfo.FileName = regsvcsPath;
-            // Example arguments: "C:\App\Lib.dll" /codebase /tlb. The path is quoted so that
-            // spaces in the path survive.
-            proc.StartInfo.Arguments = string.Format("\"{0}\" {1} /tlb", dllPath, parameters);
+            using (Process proc = new Process())
+            {
+                proc.StartInfo.CreateNoWindow = true;
+                proc.StartInfo.UseShellExecute = false;
+                proc.StartInfo.FileName = regsvcsPath;
+                // Example arguments: "C:\App\Lib.dll" /codebase /tlb. The path is quoted so that
+                // spaces in the path survive.
+                proc.StartInfo.Arguments = string.Format("\"{0}\" {1} /tlb", dllPath, parameters);
 
-            proc.Start();
-            // Waits for regasm to finish, but its exit code is not examined, so a failed
-            // registration does not stop the install.
-            proc.WaitForExit();
+                proc.Start();
+                // Waits for regasm to finish; a failed registration stops the install.
+                proc.WaitForExit();
+                if (proc.ExitCode != 0)
+                    throw new InstallException("Registering assembly (" + dllPath + ") failed.");
+            }
         }
         #endregion
 

@@ -105,11 +105,19 @@ namespace VolcanoClientLib
             }
             finally
             {
-                // The finally block always closes the client, even when the call throws. The
-                // exception still reaches the COM caller.
+                // The finally block always closes the client, even when the call throws; a client
+                // that the call faulted is aborted, as Close would throw. The exception still
+                // reaches the COM caller.
                 if (_queuePoolClient != null)
                 {
-                    _queuePoolClient.Close();
+                    if (_queuePoolClient.State == CommunicationState.Faulted)
+                    {
+                        _queuePoolClient.Abort();
+                    }
+                    else
+                    {
+                        _queuePoolClient.Close();
+                    }
                 }
                 _queuePoolClient = null;
             }
@@ -149,7 +157,14 @@ namespace VolcanoClientLib
             {
                 if (_queuePoolClient != null)
                 {
-                    _queuePoolClient.Close();
+                    if (_queuePoolClient.State == CommunicationState.Faulted)
+                    {
+                        _queuePoolClient.Abort();
+                    }
+                    else
+                    {
+                        _queuePoolClient.Close();
+                    }
                 }
                 _queuePoolClient = null;
             }
@@ -190,7 +205,14 @@ namespace VolcanoClientLib
             {
                 if (_queuePoolClient != null)
                 {
-                    _queuePoolClient.Close();
+                    if (_queuePoolClient.State == CommunicationState.Faulted)
+                    {
+                        _queuePoolClient.Abort();
+                    }
+                    else
+                    {
+                        _queuePoolClient.Close();
+                    }
                 }
                 _queuePoolClient = null;
             }
