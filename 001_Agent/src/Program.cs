@@ -1,6 +1,3 @@
-using Agent;
-
-
 namespace Agent
 {
     static class Program

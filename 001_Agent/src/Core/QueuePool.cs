@@ -83,7 +83,7 @@ namespace Agent.Core
                 return string.Empty;
             }
 
-            var str = string.Empty;
+            var message = string.Empty;
             QueuePriority queuePriority;
             lock (_poolLock)
             {
@@ -92,12 +92,12 @@ namespace Agent.Core
 
             if (queuePriority != null)
             {
-                str = queuePriority.Receive();
+                message = queuePriority.Receive();
 
-                Helper.Logger.Debug(string.Format("Read from queue '{0}' message '{1}'", queue, str));
+                Helper.Logger.Debug(string.Format("Read from queue '{0}' message '{1}'", queue, message));
             }
 
-            return str;
+            return message;
         }
 
         public bool IsEmpty(string queue)
@@ -107,7 +107,7 @@ namespace Agent.Core
                 return true;
             }
 
-            var bl = true;
+            var isEmpty = true;
             QueuePriority queuePriority;
             lock (_poolLock)
             {
@@ -116,10 +116,10 @@ namespace Agent.Core
 
             if (queuePriority != null)
             {
-                bl = queuePriority.IsEmpty;
+                isEmpty = queuePriority.IsEmpty;
             }
 
-            return bl;
+            return isEmpty;
         }
     }
 }
