@@ -13,7 +13,7 @@ namespace Helper {
             // Bitwise test: a message passes when every bit of its type is set in LoggingLevel.
             // Information is 0, so it always passes. Error is 3 (bits 1 and 2), so a level of
             // Error passes all four types, while Warning (2) passes only Warning and Information.
-            if ((LoggingLevel & (LogType)logType) == (LogType)logType) {
+            if ((LoggingLevel & logType) == logType) {
                 using (EventLog log = new EventLog()) {
                     log.Source = "Volcano";
                     switch (logType) {
