@@ -109,19 +109,19 @@ namespace Integration_Client_Library
         {
             // Uses the regasm.exe of the runtime this installer runs under, so the registration
             // matches that framework version.
-            string regsvcsPath = Path.Combine(RuntimeEnvironment.GetRuntimeDirectory(),
+            string regasmPath = Path.Combine(RuntimeEnvironment.GetRuntimeDirectory(),
                 "regasm.exe");
 
             // Throwing InstallException makes the installer roll back instead of going on with an
             // unregistered library.
-            if (!File.Exists(regsvcsPath) || !File.Exists(dllPath))
+            if (!File.Exists(regasmPath) || !File.Exists(dllPath))
                 throw new InstallException("Registering assembly (" + dllPath + ") failed.");
 
             using (Process proc = new Process())
             {
                 proc.StartInfo.CreateNoWindow = true;
                 proc.StartInfo.UseShellExecute = false;
-                proc.StartInfo.FileName = regsvcsPath;
+                proc.StartInfo.FileName = regasmPath;
                 // Example arguments: "C:\App\Lib.dll" /codebase /tlb. The path is quoted so that
                 // spaces in the path survive.
                 proc.StartInfo.Arguments = string.Format("\"{0}\" {1} /tlb", dllPath, parameters);

@@ -43,7 +43,7 @@ namespace VolcanoClientLib
         }
 
         /// <summary>
-        /// Initializate connection
+        /// Initialize connection
         /// </summary>
         /// <returns>Success of operation</returns>
         public bool Initialize()
@@ -58,7 +58,7 @@ namespace VolcanoClientLib
 
             if (_queuePoolClient == null)
             {
-                WSHttpBinding binding = new WSHttpBinding(); ;
+                WSHttpBinding binding = new WSHttpBinding();
                 binding.UseDefaultWebProxy = true;
                 // Message security with Windows credentials: the caller's Windows identity is used
                 // to sign and encrypt each message.
@@ -76,9 +76,9 @@ namespace VolcanoClientLib
                 EndpointIdentity id = EndpointIdentity.CreateUpnIdentity("agent.service@corp.example");
                 // URL must be set first. A null or malformed value makes the Uri constructor throw
                 // here.
-                EndpointAddress endpointAadd = new EndpointAddress(new Uri(URL), id, new System.ServiceModel.Channels.AddressHeaderCollection());
+                EndpointAddress endpointAddress = new EndpointAddress(new Uri(URL), id, new System.ServiceModel.Channels.AddressHeaderCollection());
 
-                _queuePoolClient = new QueuePool.QueuePoolClient(binding, endpointAadd);
+                _queuePoolClient = new QueuePool.QueuePoolClient(binding, endpointAddress);
             }
 
             return _queuePoolClient != null;

@@ -30,7 +30,7 @@ namespace VolcanoClientLib
     }
 
     /// <summary>
-    /// Propertyis list
+    /// Property list
     /// </summary>
     [ComSourceInterfaces(typeof(IConnector))]
     [ComVisible(true)]
@@ -71,7 +71,7 @@ namespace VolcanoClientLib
         }
 
         /// <summary>
-        /// Add key, value into propery container
+        /// Add key, value into property container
         /// </summary>
         /// <param name="name">Key name</param>
         /// <param name="value">Value</param>
@@ -181,7 +181,7 @@ namespace VolcanoClientLib
         }
 
         /// <summary>
-        /// Get value be index
+        /// Get value by index
         /// </summary>
         /// <param name="i">Value index</param>
         public string Value(int i)
