@@ -18,16 +18,16 @@ namespace GarriVik
     public class Entity<T> : IEntity where T : class, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, new()
     {
         protected RMS _rms;
-        protected Table<T> _entity;
-        protected List<T> _entityArray;
-        public Entity(RMS rms, Table<T> entity)
+        protected Table<T> _table;
+        protected List<T> _rows;
+        public Entity(RMS rms, Table<T> table)
         {
             _rms = rms;
-            _entity = entity;
+            _table = table;
             // Snapshot of the table at construction; indexes used by Get, Modify and Delete refer
             // to this list, so rows inserted later are not reachable by index until a new wrapper
             // is built.
-            _entityArray = entity.ToList();
+            _rows = table.ToList();
         }
 
         public int Count
@@ -37,7 +37,7 @@ namespace GarriVik
                 // Queries the database each time, so it can differ from the snapshot size after
                 // inserts by other callers; an index below Count may still be out of range for the
                 // snapshot.
-                return _entity.Count();
+                return _table.Count();
             }
         }
         /// <summary>
@@ -47,13 +47,11 @@ namespace GarriVik
         public Property Get(int i)
         {
             Property property = new Property();
-            PropertyInfo[] info;
-                T item = _entityArray[i];
-                info = item.GetType().GetProperties();
-                foreach (PropertyInfo p in info)
-                {
-                    property.Add(p.Name, Convert.ToString(p.GetValue(_entityArray[i], null)));
-                }
+            T item = _rows[i];
+            foreach (PropertyInfo p in item.GetType().GetProperties())
+            {
+                property.Add(p.Name, Convert.ToString(p.GetValue(item, null)));
+            }
             return property;
         }
         /// <summary>
@@ -65,16 +63,14 @@ namespace GarriVik
         {
             for(int j = 0 ; j < p.Length ; ++j)
             {
-                PropertyInfo info;
-                    T item = _entityArray[i];
-                    info = item.GetType().GetProperty(p.Key(j));
+                PropertyInfo info = _rows[i].GetType().GetProperty(p.Key(j));
                 if (info != null)
                 {
                     try
                     {
                         // Convert.ChangeType cannot target Binary property types, so such columns
                         // fail here and are skipped by the catch below.
-                        info.SetValue(_entityArray[i], ChangeType(p.Value(j), info.PropertyType), null);
+                        info.SetValue(_rows[i], ChangeType(p.Value(j), info.PropertyType), null);
                     }
                     catch (InvalidCastException)
                     {
@@ -88,22 +84,22 @@ namespace GarriVik
         /// </summary>
         public void Insert (Property p)
         {
-            T x = new T();
+            T row = new T();
             for(int j = 0 ; j < p.Length ; ++j)
             {
-                PropertyInfo info = x.GetType().GetProperty(p.Key(j));
+                PropertyInfo info = row.GetType().GetProperty(p.Key(j));
                 if (info != null)
                 {
                     try
                     {
-                        info.SetValue(x, ChangeType(p.Value(j), info.PropertyType), null);
+                        info.SetValue(row, ChangeType(p.Value(j), info.PropertyType), null);
                     }
                     catch (InvalidCastException)
                     {
                     }
                 }
             }
-            _entity.InsertOnSubmit(x);
+            _table.InsertOnSubmit(row);
         }
         /// <summary>
         /// A Nullable property takes its underlying type, and an empty string, which Get gives for
@@ -121,7 +117,7 @@ namespace GarriVik
         /// </summary>
         public void Delete(int i)
         {
-            _entity.DeleteOnSubmit(_entityArray[i]);
+            _table.DeleteOnSubmit(_rows[i]);
         }
     }
 

@@ -68,8 +68,8 @@ namespace GarriVik
         ///Invokes a query and returns an IEntity which represents the results of the "Component" query.
         [DispId(14)]
         IEntity GetItemsClassComponent();
-        ///For the purpose of synchronizing RMS and HeadQuaters' indexes, 
-        ///this method returns the RMS ID of the item that corresponds to the record's HeadQuaters ID.
+        ///For the purpose of synchronizing RMS and Headquarters' indexes, 
+        ///this method returns the RMS ID of the item that corresponds to the record's Headquarters ID.
         [DispId(15)]
         int GetItemByHQID(int hqid);
         /// <summary>
