@@ -85,6 +85,26 @@ namespace VolcanoClientLib
         }
 
         /// <summary>
+        /// Closes the client of the current call; a client that the call faulted is aborted, as
+        /// Close would throw.
+        /// </summary>
+        private void CloseClient()
+        {
+            if (_queuePoolClient != null)
+            {
+                if (_queuePoolClient.State == CommunicationState.Faulted)
+                {
+                    _queuePoolClient.Abort();
+                }
+                else
+                {
+                    _queuePoolClient.Close();
+                }
+            }
+            _queuePoolClient = null;
+        }
+
+        /// <summary>
         /// Send message to queue
         /// </summary>
         /// <param name="queue">Queue name</param>
@@ -105,21 +125,9 @@ namespace VolcanoClientLib
             }
             finally
             {
-                // The finally block always closes the client, even when the call throws; a client
-                // that the call faulted is aborted, as Close would throw. The exception still
-                // reaches the COM caller.
-                if (_queuePoolClient != null)
-                {
-                    if (_queuePoolClient.State == CommunicationState.Faulted)
-                    {
-                        _queuePoolClient.Abort();
-                    }
-                    else
-                    {
-                        _queuePoolClient.Close();
-                    }
-                }
-                _queuePoolClient = null;
+                // The finally block always closes the client, even when the call throws. The
+                // exception still reaches the COM caller.
+                CloseClient();
             }
         }
 
@@ -155,18 +163,7 @@ namespace VolcanoClientLib
             }
             finally
             {
-                if (_queuePoolClient != null)
-                {
-                    if (_queuePoolClient.State == CommunicationState.Faulted)
-                    {
-                        _queuePoolClient.Abort();
-                    }
-                    else
-                    {
-                        _queuePoolClient.Close();
-                    }
-                }
-                _queuePoolClient = null;
+                CloseClient();
             }
 
             return message;
@@ -203,18 +200,7 @@ namespace VolcanoClientLib
             }
             finally
             {
-                if (_queuePoolClient != null)
-                {
-                    if (_queuePoolClient.State == CommunicationState.Faulted)
-                    {
-                        _queuePoolClient.Abort();
-                    }
-                    else
-                    {
-                        _queuePoolClient.Close();
-                    }
-                }
-                _queuePoolClient = null;
+                CloseClient();
             }
 
             return isEmpty;
