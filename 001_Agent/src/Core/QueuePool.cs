@@ -76,6 +76,19 @@ namespace Agent.Core
             queuePriority.Send(message, priority);
         }
 
+        /// <summary>
+        /// Looks the queue up under the pool's lock; null for a queue that is not in the pool.
+        /// </summary>
+        private static QueuePriority Find(string queue)
+        {
+            QueuePriority queuePriority;
+            lock (_poolLock)
+            {
+                _pool.TryGetValue(queue, out queuePriority);
+            }
+            return queuePriority;
+        }
+
         public string Receive(string queue)
         {
             if (!Active)
@@ -84,12 +97,7 @@ namespace Agent.Core
             }
 
             var message = string.Empty;
-            QueuePriority queuePriority;
-            lock (_poolLock)
-            {
-                _pool.TryGetValue(queue, out queuePriority);
-            }
-
+            QueuePriority queuePriority = Find(queue);
             if (queuePriority != null)
             {
                 message = queuePriority.Receive();
@@ -108,12 +116,7 @@ namespace Agent.Core
             }
 
             var isEmpty = true;
-            QueuePriority queuePriority;
-            lock (_poolLock)
-            {
-                _pool.TryGetValue(queue, out queuePriority);
-            }
-
+            QueuePriority queuePriority = Find(queue);
             if (queuePriority != null)
             {
                 isEmpty = queuePriority.IsEmpty;
